@@ -1,0 +1,38 @@
+using System.Collections;
+using System.Runtime.InteropServices;
+namespace torneTec.UserManagerInternalLib5
+{
+    internal sealed partial class _UserManagerEvents_EventProvider : _UserManagerEvents_Event, System.IDisposable
+    {
+        private System.WeakReference m_wkConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
+            System.Guid IID_Event = 
+                new System.Guid(new byte[]
+                              {
+                                  0x43, 0xBA, 0x3F, 0xA3, 
+                                  0x9F, 0xD3, 0x25, 0x4F, 
+                                  0x93, 0x5B, 0x7A, 0xA0,
+                                  0x40, 0x55, 0x0F, 0x3A
+                              }
+                );
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)
+             (this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_Event, out tmp);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+        public _UserManagerEvents_EventProvider(System.Object connectionPointContainer)
+            : base()
+        {
+            this.m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer, false);
+        }
+        public void Dispose()
+        {
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}
