@@ -10,15 +10,7 @@ namespace torneTec.UserManagerInternalLib5
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-            System.Guid IID_Event = 
-                new System.Guid(new byte[]
-                              {
-                                  0x43, 0xBA, 0x3F, 0xA3, 
-                                  0x9F, 0xD3, 0x25, 0x4F, 
-                                  0x93, 0x5B, 0x7A, 0xA0,
-                                  0x40, 0x55, 0x0F, 0x3A
-                              }
-                );
+            System.Guid IID_Event = typeof(_UserManagerEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)
              (this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_Event, out tmp);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
