@@ -9,11 +9,9 @@ namespace torneTec.UserManagerInternalLib5
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
             System.Guid IID_Event = typeof(_UserManagerEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)
-             (this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_Event, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+             (this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_Event, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
         public _UserManagerEvents_EventProvider(System.Object connectionPointContainer)
